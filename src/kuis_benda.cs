@@ -1,0 +1,455 @@
+using System.Collections;
+using System.Collections.Generic;
+using UnityEngine.UI;
+using UnityEngine;
+
+/// <summary>
+/// Object quiz. The ten question panels appear in the order held in skor.arr, indexed by
+/// skor.counter. Once the counter reaches 10, the result panel appears instead. All of this state
+/// lives on skor rather than on this component, so it outlives this component.
+/// </summary>
+public class kuis_benda : MonoBehaviour {
+
+	int Score;
+	public GameObject Benar;
+	public GameObject Salah1;
+	public GameObject Salah2;
+	public GameObject iconBenar;
+	public GameObject iconSalah1;
+	public GameObject iconSalah2;
+	public GameObject iconNama;
+	public GameObject panelsoal1;
+	public GameObject panelsoal2;
+	public GameObject panelsoal3;
+	public GameObject panelsoal4;
+	public GameObject panelsoal5;
+	public GameObject panelsoal6;
+	public GameObject panelsoal7;
+	public GameObject panelsoal8;
+	public GameObject panelsoal9;
+	public GameObject panelsoal10;
+	public GameObject panelhasil;
+	public Text txtScore;
+	int total;
+
+	// Use this for initialization
+	void Start () {
+		// The shuffle and the first question run only while FirstRun is set. Clearing it here
+		// means returning to this scene does not reshuffle until skor.Reset runs.
+		if (skor.FirstRun) {
+			skor.FirstRun = false;
+			int n;
+			// Swaps each slot with a random slot. The integer overload of Random.Range excludes
+			// its upper bound, so rand runs from 0 to 8.
+			for (n = 0; n < 10; n++) {
+				// The entry is turned into a string before the swap. Afterwards skor.arr holds
+				// text, which is why random_event compares against "1" to "10".
+				string temp = skor.arr [n].ToString ();
+				int rand = Random.Range (0, 9);
+				skor.arr [n] = skor.arr [rand];
+				skor.arr [rand] = temp;
+			}
+			random_event ();
+		}
+	}
+	void random_event ()
+	{
+		// A counter of 10 means ten answers have been given, so the result panel replaces the
+		// questions.
+		if (skor.counter == 10) {
+			hasil ();
+		} else {
+			string tempE = skor.arr [skor.counter].ToString ();
+			// Entries must read "1" to "10". Any other value matches no branch, so no panel
+			// changes and the previous one stays visible.
+			if (tempE == "1") {
+				soal1 ();
+			}
+			if (tempE == "2") {
+				soal2 ();
+			}
+			if (tempE == "3") {
+				soal3 ();
+			}
+			if (tempE == "4") {
+				soal4 ();
+			}
+			if (tempE == "5") {
+				soal5 ();
+			}
+			if (tempE == "6") {
+				soal6 ();
+			}
+			if (tempE == "7") {
+				soal7 ();
+			}
+			if (tempE == "8") {
+				soal8 ();
+			}
+			if (tempE == "9") {
+				soal9 ();
+			}
+			if (tempE == "10") {
+				soal10 ();
+			}
+		}
+	}
+	
+	// Update is called once per frame
+	void Update () {
+		// Copies Score into total and the on-screen text every frame, and saves it under the
+		// PlayerPrefs key "scoregame".
+		total = Score;
+		txtScore.text = Score.ToString ();
+		PlayerPrefs.SetInt ("scoregame", total);
+	}
+
+	/// <summary>
+	/// Correct choice: calls skor.nilai, shows the right-answer icon, name and marker, and moves on
+	/// after one second. These feedback objects are not hidden again in this class.
+	/// </summary>
+	public void PilihB1()
+	{
+		skor.nilai ();
+		iconBenar.SetActive (true);
+		iconNama.SetActive (true);
+		Benar.SetActive (true);
+		StartCoroutine(routine_up());
+	}
+
+	/// <summary>
+	/// Wrong choice: calls skor.counterup instead of skor.nilai and shows the first wrong marker
+	/// before moving on.
+	/// </summary>
+	public void PilihSa1()
+	{
+		skor.counterup ();
+		iconSalah1.SetActive (true);
+		Salah1.SetActive (true);
+		StartCoroutine(routine_up());
+	}
+	/// <summary>
+	/// Same as the first wrong choice, but it shows the second wrong marker.
+	/// </summary>
+	public void PilihSb1()
+	{
+		skor.counterup ();
+		iconSalah2.SetActive (true);
+		Salah2.SetActive (true);
+		StartCoroutine(routine_up());
+	}
+
+	public void PilihB2()
+	{
+		skor.nilai ();
+		iconBenar.SetActive (true);
+		iconNama.SetActive (true);
+		Benar.SetActive (true);
+		StartCoroutine(routine_up());
+	}
+
+	public void PilihSa2()
+	{
+		skor.counterup ();
+		iconSalah1.SetActive (true);
+		Salah1.SetActive (true);
+		StartCoroutine(routine_up());
+	}
+	public void PilihSb2()
+	{
+		skor.counterup ();
+		iconSalah2.SetActive (true);
+		Salah2.SetActive (true);
+		StartCoroutine(routine_up());
+	}
+	public void PilihB3()
+	{
+		skor.nilai ();
+		iconBenar.SetActive (true);
+		Benar.SetActive (true);
+		iconNama.SetActive (true);
+		StartCoroutine(routine_up());
+	}
+
+	public void PilihSa3()
+	{
+		skor.counterup ();
+		iconSalah1.SetActive (true);
+		Salah1.SetActive (true);
+		StartCoroutine(routine_up());
+	}
+	public void PilihSb3()
+	{
+		skor.counterup ();
+		iconSalah2.SetActive (true);
+		Salah2.SetActive (true);
+		StartCoroutine(routine_up());
+	}
+
+	public void PilihB4()
+	{
+		skor.nilai ();
+		iconBenar.SetActive (true);
+		Benar.SetActive (true);
+		iconNama.SetActive (true);
+		StartCoroutine(routine_up());
+	}
+
+	public void PilihSa4()
+	{
+		skor.counterup ();
+		iconSalah1.SetActive (true);
+		Salah1.SetActive (true);
+		StartCoroutine(routine_up());
+	}
+	public void PilihSb4()
+	{
+		skor.counterup ();
+		iconSalah2.SetActive (true);
+		Salah2.SetActive (true);
+		StartCoroutine(routine_up());
+	}
+
+	public void PilihB5()
+	{
+		skor.nilai ();
+		iconBenar.SetActive (true);
+		Benar.SetActive (true);
+		iconNama.SetActive (true);
+		StartCoroutine(routine_up());
+	}
+
+	public void PilihSa5()
+	{
+		skor.counterup ();
+		iconSalah1.SetActive (true);
+		Salah1.SetActive (true);
+		StartCoroutine(routine_up());
+	}
+	public void PilihSb5()
+	{
+		skor.counterup ();
+		iconSalah2.SetActive (true);
+		Salah2.SetActive (true);
+		StartCoroutine(routine_up());
+	}
+
+	public void PilihB6()
+	{
+		skor.nilai ();
+		iconBenar.SetActive (true);
+		Benar.SetActive (true);
+		iconNama.SetActive (true);
+		StartCoroutine(routine_up());
+	}
+
+	public void PilihSa6()
+	{
+		skor.counterup ();
+		iconSalah1.SetActive (true);
+		Salah1.SetActive (true);
+		StartCoroutine(routine_up());
+	}
+	public void PilihSb6()
+	{
+		skor.counterup ();
+		iconSalah2.SetActive (true);
+		Salah2.SetActive (true);
+		StartCoroutine(routine_up());
+	}
+	public void PilihB7()
+	{
+		skor.nilai ();
+		iconBenar.SetActive (true);
+		Benar.SetActive (true);
+		iconNama.SetActive (true);
+		StartCoroutine(routine_up());
+	}
+
+	public void PilihSa7()
+	{
+		skor.counterup ();
+		iconSalah1.SetActive (true);
+		Salah1.SetActive (true);
+		StartCoroutine(routine_up());
+	}
+	public void PilihSb7()
+	{
+		skor.counterup ();
+		iconSalah2.SetActive (true);
+		Salah2.SetActive (true);
+		StartCoroutine(routine_up());
+	}
+
+	public void PilihB8()
+	{
+		skor.nilai ();
+		iconBenar.SetActive (true);
+		Benar.SetActive (true);
+		iconNama.SetActive (true);
+		StartCoroutine(routine_up());
+	}
+
+	public void PilihSa8()
+	{
+		skor.counterup ();
+		iconSalah1.SetActive (true);
+		Salah1.SetActive (true);
+		StartCoroutine(routine_up());
+	}
+	public void PilihSb8()
+	{
+		skor.counterup ();
+		iconSalah2.SetActive (true);
+		Salah2.SetActive (true);
+		StartCoroutine(routine_up());
+	}
+
+	public void PilihB9()
+	{
+		skor.nilai ();
+		iconBenar.SetActive (true);
+		Benar.SetActive (true);
+		iconNama.SetActive (true);
+		StartCoroutine(routine_up());
+	}
+
+	public void PilihSa9()
+	{
+		skor.counterup ();
+		iconSalah1.SetActive (true);
+		Salah1.SetActive (true);
+		StartCoroutine(routine_up());
+	}
+	public void PilihSb9()
+	{
+		skor.counterup ();
+		iconSalah2.SetActive (true);
+		Salah2.SetActive (true);
+		StartCoroutine(routine_up());
+	}
+
+	public void PilihB10()
+	{
+		skor.nilai ();
+		iconBenar.SetActive (true);
+		Benar.SetActive (true);
+		iconNama.SetActive (true);
+		StartCoroutine(routine_up());
+	}
+
+	public void PilihSa10()
+	{
+		skor.counterup ();
+		iconSalah1.SetActive (true);
+		Salah1.SetActive (true);
+		StartCoroutine(routine_up());
+	}
+	public void PilihSb10()
+	{
+		skor.counterup ();
+		iconSalah2.SetActive (true);
+		Salah2.SetActive (true);
+		StartCoroutine(routine_up());
+	}
+
+	/// <summary>
+	/// The one-second wait keeps the feedback on screen. random_event then reads the counter as
+	/// skor has updated it.
+	/// </summary>
+	IEnumerator routine_up()
+	{
+		yield return new WaitForSeconds (1f);
+		random_event ();
+	}
+
+	IEnumerator hasil_c()
+	{
+		yield return new WaitForSeconds (1f);
+		hasil ();
+	}
+
+	void soal1()
+	{
+		clear ();
+		panelsoal1.SetActive (true);
+	}
+
+	void soal2()
+	{
+		clear ();
+		panelsoal2.SetActive (true);
+	}
+
+	void soal3()
+	{
+		clear ();
+		panelsoal3.SetActive (true);
+	}
+
+	void soal4()
+	{
+		clear ();
+		panelsoal4.SetActive (true);
+	}
+
+	void soal5()
+	{
+		clear ();
+		panelsoal5.SetActive (true);
+	}
+
+	void soal6()
+	{
+		clear ();
+		panelsoal6.SetActive (true);
+	}
+
+	void soal7()
+	{
+		clear ();
+		panelsoal7.SetActive (true);
+	}
+
+	void soal8()
+	{
+		clear ();
+		panelsoal8.SetActive (true);
+	}
+
+	void soal9()
+	{
+		clear ();
+		panelsoal9.SetActive (true);
+	}
+
+	void soal10()
+	{
+		clear ();
+		panelsoal10.SetActive (true);
+	}
+
+	void hasil()
+	{
+		clear ();
+		panelhasil.SetActive (true);
+	}
+
+	/// <summary>
+	/// Hides every question panel but leaves the result panel and the feedback objects as they
+	/// were.
+	/// </summary>
+	void clear()
+	{
+		panelsoal1.SetActive (false);
+		panelsoal2.SetActive (false);
+		panelsoal3.SetActive (false);
+		panelsoal4.SetActive (false);
+		panelsoal5.SetActive (false);
+		panelsoal6.SetActive (false);
+		panelsoal7.SetActive (false);
+		panelsoal8.SetActive (false);
+		panelsoal9.SetActive (false);
+		panelsoal10.SetActive (false);
+	}
+}
