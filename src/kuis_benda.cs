@@ -10,7 +10,6 @@ using UnityEngine;
 /// </summary>
 public class kuis_benda : MonoBehaviour {
 
-	int Score;
 	public GameObject Benar;
 	public GameObject Salah1;
 	public GameObject Salah2;
@@ -97,10 +96,10 @@ public class kuis_benda : MonoBehaviour {
 	
 	// Update is called once per frame
 	void Update () {
-		// Copies Score into total and the on-screen text every frame, and saves it under the
+		// Copies skor.angka into total and the on-screen text every frame, and saves it under the
 		// PlayerPrefs key "scoregame".
-		total = Score;
-		txtScore.text = Score.ToString ();
+		total = skor.angka;
+		txtScore.text = total.ToString ();
 		PlayerPrefs.SetInt ("scoregame", total);
 	}
 

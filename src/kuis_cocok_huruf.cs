@@ -10,7 +10,6 @@ using UnityEngine;
 /// </summary>
 public class kuis_cocok_huruf : MonoBehaviour {
 
-	int Score;
 	public GameObject Benar;
 	public GameObject Salah1;
 	public GameObject Salah2;
@@ -97,9 +96,9 @@ public class kuis_cocok_huruf : MonoBehaviour {
 	// Update is called once per frame
 	void Update () {
 		// Runs every frame, so the displayed text and the saved "scoregame" value always follow
-		// Score.
-		total = Score;
-		txtScore.text = Score.ToString ();
+		// skor.angka.
+		total = skor.angka;
+		txtScore.text = total.ToString ();
 		PlayerPrefs.SetInt ("scoregame", total);
 	}
 

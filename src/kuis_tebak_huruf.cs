@@ -7,7 +7,6 @@ using UnityEngine.UI;
 /// </summary>
 public class kuis_tebak_huruf : MonoBehaviour
 {
-    private int Score;
     public GameObject Benar;
 	public GameObject Salah1;
 	public GameObject Salah2;
@@ -85,10 +84,10 @@ public class kuis_tebak_huruf : MonoBehaviour
     void Update()
     {
 
-        // This runs every frame, so the label and the "scoregame" preference follow Score without
+        // This runs every frame, so the label and the "scoregame" preference follow skor.angka without
         // any other call.
-        total = Score;
-        txtScore.text = Score.ToString();
+        total = skor.angka;
+        txtScore.text = total.ToString();
         PlayerPrefs.SetInt("scoregame", total);
     }
 

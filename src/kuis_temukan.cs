@@ -7,7 +7,6 @@ using UnityEngine.UI;
 /// </summary>
 public class kuis_temukan : MonoBehaviour
 {
-    private int Score;
 	public GameObject Benar,Salah1,Salah2,iconbenar,iconSalah1,iconSalah2,huruf,tanya;
 	public GameObject panelsoal1,panelsoal2,panelsoal3,panelsoal4,panelsoal5,panelsoal6,panelsoal7,panelsoal8,panelsoal9,panelsoal10,panelhasil;
 	public Text txtScore;
@@ -80,10 +79,10 @@ public class kuis_temukan : MonoBehaviour
     void Update()
     {
 
-        // This runs every frame, so the label and the "scoregame" preference follow Score without
+        // This runs every frame, so the label and the "scoregame" preference follow skor.angka without
         // any other call.
-        total = Score;
-        txtScore.text = Score.ToString();
+        total = skor.angka;
+        txtScore.text = total.ToString();
         PlayerPrefs.SetInt("scoregame", total);
     }
 

@@ -82,6 +82,9 @@ public class uji {
 			Assert.False (tampil ("panelhasil"));
 			tekan (kuis, "PilihB" + skor.arr [i]);
 			Assert.True (tampil (tanda_benar));
+			// The quiz's own label and the saved score follow skor.
+			Assert.Equal ((i * 10 + 10).ToString (), GameObject.Find ("txtScore").GetComponent<Text> ().text);
+			Assert.Equal (i * 10 + 10, PlayerPrefs.GetInt ("scoregame"));
 			Application.RunFrame (0.5f);
 			// The next question waits a whole second.
 			Assert.Equal (new[] { "panelsoal" + skor.arr [i] }, yang_tampil (soal));
@@ -257,6 +260,7 @@ public class uji {
 		Assert.Equal (2, skor.counter);
 		Application.RunFrame (0);
 		Assert.Equal ("10", GameObject.Find ("score").GetComponent<Text> ().text);
+		Assert.Equal (10, PlayerPrefs.GetInt ("scoregame"));
 		skor.Reset ();
 		Assert.Equal (0, skor.angka);
 		Assert.Equal (0, skor.counter);
