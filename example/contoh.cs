@@ -92,18 +92,29 @@ public static class contoh {
 			return;
 		}
 		string[] tombol = baris.Split ('.');
-		MonoBehaviour skrip = tombol.Length != 2 ? null : Object.FindObjectsOfType<MonoBehaviour> ().LastOrDefault (b => b.GetType ().Name == tombol [0]);
-		MethodInfo metode = skrip == null ? null : skrip.GetType ().GetMethod (tombol [1], BindingFlags.Public | BindingFlags.Instance, Type.EmptyTypes);
-		if (metode == null) {
-			Console.WriteLine ("no button '" + baris + "' in this scene");
-			return;
-		}
 		try {
-			metode.Invoke (skrip, null);
+			if (tombol.Length != 2 || !tekan (tombol [0], tombol [1]))
+				Console.WriteLine ("no button '" + baris + "' in this scene");
 		} catch (TargetInvocationException e) {
 			Console.WriteLine (baris + ": " + e.InnerException.Message);
 		}
-		Application.RunFrame (0);
+	}
+
+	/// <summary>
+	/// Presses the button wired to that public method of the scene's script and runs a frame; false
+	/// when the scene has no such button.
+	/// </summary>
+	public static bool tekan (string skrip, string tombol) {
+		MonoBehaviour b = Object.FindObjectsOfType<MonoBehaviour> ().LastOrDefault (m => m.GetType ().Name == skrip);
+		MethodInfo metode = b == null ? null : b.GetType ().GetMethod (tombol, BindingFlags.Public | BindingFlags.Instance, Type.EmptyTypes);
+		if (metode == null)
+			return false;
+		try {
+			metode.Invoke (b, null);
+		} finally {
+			Application.RunFrame (0);
+		}
+		return true;
 	}
 
 	static void cetak () {

@@ -28,11 +28,9 @@ public class uji {
 		Application.RunFrame (0);
 	}
 
-	// Presses a button of the current scene, then runs a frame.
+	// Presses a button of the current scene as the program does, then runs a frame.
 	static void tekan (string skrip, string tombol) {
-		MonoBehaviour b = Object.FindObjectsOfType<MonoBehaviour> ().Last (m => m.GetType ().Name == skrip);
-		b.GetType ().GetMethod (tombol).Invoke (b, null);
-		Application.RunFrame (0);
+		Assert.True (contoh.tekan (skrip, tombol));
 	}
 
 	static bool tampil (string nama) {
