@@ -39,6 +39,7 @@ public class singletone : MonoBehaviour
         // later scenes are destroyed.
         if (!isPlaying)
         {
+            instance = this;
             DontDestroyOnLoad(gameObject);
         }
         else

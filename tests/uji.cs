@@ -234,9 +234,11 @@ public class uji {
 		muat ("halaman utama");
 		AudioSource musik = singletone.Music;
 		musik.volume = 0.6f;
+		singletone pertama = musik.gameObject.GetComponent<singletone> ();
 		tekan ("gantiscene", "halaman_belajar");
 		tekan ("gantiscene", "halaman_home");
 		Assert.Single (Object.FindObjectsOfType<singletone> ());
+		Assert.Same (pertama, singletone.Instance);
 		Assert.Same (musik, singletone.Music);
 		Assert.Same (musik, Object.FindObjectsOfType<AudioSource> ().Single ());
 		Assert.True (musik.isPlaying);
