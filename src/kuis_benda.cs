@@ -30,6 +30,8 @@ public class kuis_benda : MonoBehaviour {
 	public GameObject panelhasil;
 	public Text txtScore;
 	int total;
+	// Set once the question on screen is answered; later taps count for nothing.
+	bool terjawab;
 
 	// Use this for initialization
 	void Start () {
@@ -39,12 +41,12 @@ public class kuis_benda : MonoBehaviour {
 			skor.FirstRun = false;
 			int n;
 			// Swaps each slot with a random slot. The integer overload of Random.Range excludes
-			// its upper bound, so rand runs from 0 to 8.
+			// its upper bound, so rand runs from 0 to 9.
 			for (n = 0; n < 10; n++) {
 				// The entry is turned into a string before the swap. Afterwards skor.arr holds
 				// text, which is why random_event compares against "1" to "10".
 				string temp = skor.arr [n].ToString ();
-				int rand = Random.Range (0, 9);
+				int rand = Random.Range (0, 10);
 				skor.arr [n] = skor.arr [rand];
 				skor.arr [rand] = temp;
 			}
@@ -58,6 +60,15 @@ public class kuis_benda : MonoBehaviour {
 		if (skor.counter == 10) {
 			hasil ();
 		} else {
+			// The next question opens unanswered, with the last answer's feedback gone.
+			terjawab = false;
+			Benar.SetActive (false);
+			Salah1.SetActive (false);
+			Salah2.SetActive (false);
+			iconBenar.SetActive (false);
+			iconSalah1.SetActive (false);
+			iconSalah2.SetActive (false);
+			iconNama.SetActive (false);
 			string tempE = skor.arr [skor.counter].ToString ();
 			// Entries must read "1" to "10". Any other value matches no branch, so no panel
 			// changes and the previous one stays visible.
@@ -105,10 +116,11 @@ public class kuis_benda : MonoBehaviour {
 
 	/// <summary>
 	/// Correct choice: calls skor.nilai, shows the right-answer icon, name and marker, and moves on
-	/// after one second. These feedback objects are not hidden again in this class.
+	/// after one second. random_event hides these feedback objects again.
 	/// </summary>
 	public void PilihB1()
 	{
+		if (terjawab) return;
 		skor.nilai ();
 		iconBenar.SetActive (true);
 		iconNama.SetActive (true);
@@ -122,6 +134,7 @@ public class kuis_benda : MonoBehaviour {
 	/// </summary>
 	public void PilihSa1()
 	{
+		if (terjawab) return;
 		skor.counterup ();
 		iconSalah1.SetActive (true);
 		Salah1.SetActive (true);
@@ -132,6 +145,7 @@ public class kuis_benda : MonoBehaviour {
 	/// </summary>
 	public void PilihSb1()
 	{
+		if (terjawab) return;
 		skor.counterup ();
 		iconSalah2.SetActive (true);
 		Salah2.SetActive (true);
@@ -140,6 +154,7 @@ public class kuis_benda : MonoBehaviour {
 
 	public void PilihB2()
 	{
+		if (terjawab) return;
 		skor.nilai ();
 		iconBenar.SetActive (true);
 		iconNama.SetActive (true);
@@ -149,6 +164,7 @@ public class kuis_benda : MonoBehaviour {
 
 	public void PilihSa2()
 	{
+		if (terjawab) return;
 		skor.counterup ();
 		iconSalah1.SetActive (true);
 		Salah1.SetActive (true);
@@ -156,6 +172,7 @@ public class kuis_benda : MonoBehaviour {
 	}
 	public void PilihSb2()
 	{
+		if (terjawab) return;
 		skor.counterup ();
 		iconSalah2.SetActive (true);
 		Salah2.SetActive (true);
@@ -163,6 +180,7 @@ public class kuis_benda : MonoBehaviour {
 	}
 	public void PilihB3()
 	{
+		if (terjawab) return;
 		skor.nilai ();
 		iconBenar.SetActive (true);
 		Benar.SetActive (true);
@@ -172,6 +190,7 @@ public class kuis_benda : MonoBehaviour {
 
 	public void PilihSa3()
 	{
+		if (terjawab) return;
 		skor.counterup ();
 		iconSalah1.SetActive (true);
 		Salah1.SetActive (true);
@@ -179,6 +198,7 @@ public class kuis_benda : MonoBehaviour {
 	}
 	public void PilihSb3()
 	{
+		if (terjawab) return;
 		skor.counterup ();
 		iconSalah2.SetActive (true);
 		Salah2.SetActive (true);
@@ -187,6 +207,7 @@ public class kuis_benda : MonoBehaviour {
 
 	public void PilihB4()
 	{
+		if (terjawab) return;
 		skor.nilai ();
 		iconBenar.SetActive (true);
 		Benar.SetActive (true);
@@ -196,6 +217,7 @@ public class kuis_benda : MonoBehaviour {
 
 	public void PilihSa4()
 	{
+		if (terjawab) return;
 		skor.counterup ();
 		iconSalah1.SetActive (true);
 		Salah1.SetActive (true);
@@ -203,6 +225,7 @@ public class kuis_benda : MonoBehaviour {
 	}
 	public void PilihSb4()
 	{
+		if (terjawab) return;
 		skor.counterup ();
 		iconSalah2.SetActive (true);
 		Salah2.SetActive (true);
@@ -211,6 +234,7 @@ public class kuis_benda : MonoBehaviour {
 
 	public void PilihB5()
 	{
+		if (terjawab) return;
 		skor.nilai ();
 		iconBenar.SetActive (true);
 		Benar.SetActive (true);
@@ -220,6 +244,7 @@ public class kuis_benda : MonoBehaviour {
 
 	public void PilihSa5()
 	{
+		if (terjawab) return;
 		skor.counterup ();
 		iconSalah1.SetActive (true);
 		Salah1.SetActive (true);
@@ -227,6 +252,7 @@ public class kuis_benda : MonoBehaviour {
 	}
 	public void PilihSb5()
 	{
+		if (terjawab) return;
 		skor.counterup ();
 		iconSalah2.SetActive (true);
 		Salah2.SetActive (true);
@@ -235,6 +261,7 @@ public class kuis_benda : MonoBehaviour {
 
 	public void PilihB6()
 	{
+		if (terjawab) return;
 		skor.nilai ();
 		iconBenar.SetActive (true);
 		Benar.SetActive (true);
@@ -244,6 +271,7 @@ public class kuis_benda : MonoBehaviour {
 
 	public void PilihSa6()
 	{
+		if (terjawab) return;
 		skor.counterup ();
 		iconSalah1.SetActive (true);
 		Salah1.SetActive (true);
@@ -251,6 +279,7 @@ public class kuis_benda : MonoBehaviour {
 	}
 	public void PilihSb6()
 	{
+		if (terjawab) return;
 		skor.counterup ();
 		iconSalah2.SetActive (true);
 		Salah2.SetActive (true);
@@ -258,6 +287,7 @@ public class kuis_benda : MonoBehaviour {
 	}
 	public void PilihB7()
 	{
+		if (terjawab) return;
 		skor.nilai ();
 		iconBenar.SetActive (true);
 		Benar.SetActive (true);
@@ -267,6 +297,7 @@ public class kuis_benda : MonoBehaviour {
 
 	public void PilihSa7()
 	{
+		if (terjawab) return;
 		skor.counterup ();
 		iconSalah1.SetActive (true);
 		Salah1.SetActive (true);
@@ -274,6 +305,7 @@ public class kuis_benda : MonoBehaviour {
 	}
 	public void PilihSb7()
 	{
+		if (terjawab) return;
 		skor.counterup ();
 		iconSalah2.SetActive (true);
 		Salah2.SetActive (true);
@@ -282,6 +314,7 @@ public class kuis_benda : MonoBehaviour {
 
 	public void PilihB8()
 	{
+		if (terjawab) return;
 		skor.nilai ();
 		iconBenar.SetActive (true);
 		Benar.SetActive (true);
@@ -291,6 +324,7 @@ public class kuis_benda : MonoBehaviour {
 
 	public void PilihSa8()
 	{
+		if (terjawab) return;
 		skor.counterup ();
 		iconSalah1.SetActive (true);
 		Salah1.SetActive (true);
@@ -298,6 +332,7 @@ public class kuis_benda : MonoBehaviour {
 	}
 	public void PilihSb8()
 	{
+		if (terjawab) return;
 		skor.counterup ();
 		iconSalah2.SetActive (true);
 		Salah2.SetActive (true);
@@ -306,6 +341,7 @@ public class kuis_benda : MonoBehaviour {
 
 	public void PilihB9()
 	{
+		if (terjawab) return;
 		skor.nilai ();
 		iconBenar.SetActive (true);
 		Benar.SetActive (true);
@@ -315,6 +351,7 @@ public class kuis_benda : MonoBehaviour {
 
 	public void PilihSa9()
 	{
+		if (terjawab) return;
 		skor.counterup ();
 		iconSalah1.SetActive (true);
 		Salah1.SetActive (true);
@@ -322,6 +359,7 @@ public class kuis_benda : MonoBehaviour {
 	}
 	public void PilihSb9()
 	{
+		if (terjawab) return;
 		skor.counterup ();
 		iconSalah2.SetActive (true);
 		Salah2.SetActive (true);
@@ -330,6 +368,7 @@ public class kuis_benda : MonoBehaviour {
 
 	public void PilihB10()
 	{
+		if (terjawab) return;
 		skor.nilai ();
 		iconBenar.SetActive (true);
 		Benar.SetActive (true);
@@ -339,6 +378,7 @@ public class kuis_benda : MonoBehaviour {
 
 	public void PilihSa10()
 	{
+		if (terjawab) return;
 		skor.counterup ();
 		iconSalah1.SetActive (true);
 		Salah1.SetActive (true);
@@ -346,6 +386,7 @@ public class kuis_benda : MonoBehaviour {
 	}
 	public void PilihSb10()
 	{
+		if (terjawab) return;
 		skor.counterup ();
 		iconSalah2.SetActive (true);
 		Salah2.SetActive (true);
@@ -358,6 +399,7 @@ public class kuis_benda : MonoBehaviour {
 	/// </summary>
 	IEnumerator routine_up()
 	{
+		terjawab = true;
 		yield return new WaitForSeconds (1f);
 		random_event ();
 	}

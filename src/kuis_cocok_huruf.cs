@@ -29,6 +29,8 @@ public class kuis_cocok_huruf : MonoBehaviour {
 	public GameObject panelhasil;
 	public Text txtScore;
 	int total;
+	// Set once the question on screen is answered; later taps count for nothing.
+	bool terjawab;
 	int batas=10;
 
 	// Use this for initialization
@@ -38,13 +40,13 @@ public class kuis_cocok_huruf : MonoBehaviour {
 		if (skor.FirstRun) {
 			skor.FirstRun = false;
 			int n;
-			// Each of the ten slots swaps with a slot from 0 to 8, because integer Random.Range
-			// excludes the 9.
+			// Each of the ten slots swaps with a slot from 0 to 9, because integer Random.Range
+			// excludes the 10.
 			for (n = 0; n < 10; n++) {
 				// Entries are stored back as strings, so the comparisons in random_event are text
 				// comparisons.
 				string temp = skor.arr [n].ToString ();
-				int rand = Random.Range (0, 9);
+				int rand = Random.Range (0, 10);
 				skor.arr [n] = skor.arr [rand];
 				skor.arr [rand] = temp;
 			}
@@ -58,6 +60,14 @@ public class kuis_cocok_huruf : MonoBehaviour {
 		if (skor.counter == 10) {
 			hasil ();
 		} else {
+			// The next question opens unanswered, with the last answer's feedback gone.
+			terjawab = false;
+			Benar.SetActive (false);
+			Salah1.SetActive (false);
+			Salah2.SetActive (false);
+			iconBenar.SetActive (false);
+			iconSalah1.SetActive (false);
+			iconSalah2.SetActive (false);
 			string tempE = skor.arr [skor.counter].ToString ();
 			// A value outside "1" to "10" matches nothing, and the panel on screen stays up.
 			if (tempE == "1") {
@@ -108,6 +118,7 @@ public class kuis_cocok_huruf : MonoBehaviour {
 	/// </summary>
 	public void PilihB1()
 	{	
+		if (terjawab) return;
 		skor.nilai ();
 		iconBenar.SetActive (true);
 		Benar.SetActive (true);
@@ -122,6 +133,7 @@ public class kuis_cocok_huruf : MonoBehaviour {
 	/// </summary>
 	public void PilihSa1()
 	{	
+		if (terjawab) return;
 		skor.counterup ();
 		iconSalah1.SetActive (true);
 		Salah1.SetActive (true);
@@ -134,6 +146,7 @@ public class kuis_cocok_huruf : MonoBehaviour {
 	/// </summary>
 	public void PilihSb1()
 	{	
+		if (terjawab) return;
 		skor.counterup ();
 		iconSalah2.SetActive (true);
 		Salah2.SetActive (true);
@@ -144,6 +157,7 @@ public class kuis_cocok_huruf : MonoBehaviour {
 
 	public void PilihB2()
 	{
+		if (terjawab) return;
 		skor.nilai ();
 		iconBenar.SetActive (true);
 		Benar.SetActive (true);
@@ -154,6 +168,7 @@ public class kuis_cocok_huruf : MonoBehaviour {
 
 	public void PilihSa2()
 	{	
+		if (terjawab) return;
 		skor.counterup ();
 		iconSalah1.SetActive (true);
 		Salah1.SetActive (true);
@@ -163,6 +178,7 @@ public class kuis_cocok_huruf : MonoBehaviour {
 	}
 	public void PilihSb2()
 	{	
+		if (terjawab) return;
 		skor.counterup ();
 		iconSalah2.SetActive (true);
 		Salah2.SetActive (true);
@@ -172,6 +188,7 @@ public class kuis_cocok_huruf : MonoBehaviour {
 	}
 	public void PilihB3()
 	{
+		if (terjawab) return;
 		skor.nilai ();
 		iconBenar.SetActive (true);
 		Benar.SetActive (true);
@@ -182,6 +199,7 @@ public class kuis_cocok_huruf : MonoBehaviour {
 
 	public void PilihSa3()
 	{
+		if (terjawab) return;
 		skor.counterup ();
 		iconSalah1.SetActive (true);
 		Salah1.SetActive (true);
@@ -191,6 +209,7 @@ public class kuis_cocok_huruf : MonoBehaviour {
 	}
 	public void PilihSb3()
 	{	
+		if (terjawab) return;
 		skor.counterup ();
 		iconSalah2.SetActive (true);
 		Salah2.SetActive (true);
@@ -201,6 +220,7 @@ public class kuis_cocok_huruf : MonoBehaviour {
 
 	public void PilihB4()
 	{
+		if (terjawab) return;
 		skor.nilai ();
 		iconBenar.SetActive (true);
 		Benar.SetActive (true);
@@ -211,6 +231,7 @@ public class kuis_cocok_huruf : MonoBehaviour {
 
 	public void PilihSa4()
 	{
+		if (terjawab) return;
 		skor.counterup ();
 		iconSalah1.SetActive (true);
 		Salah1.SetActive (true);
@@ -220,6 +241,7 @@ public class kuis_cocok_huruf : MonoBehaviour {
 	}
 	public void PilihSb4()
 	{
+		if (terjawab) return;
 		skor.counterup ();
 		iconSalah2.SetActive (true);
 		Salah2.SetActive (true);
@@ -230,6 +252,7 @@ public class kuis_cocok_huruf : MonoBehaviour {
 
 	public void PilihB5()
 	{
+		if (terjawab) return;
 		skor.nilai ();
 		iconBenar.SetActive (true);
 		Benar.SetActive (true);
@@ -240,6 +263,7 @@ public class kuis_cocok_huruf : MonoBehaviour {
 
 	public void PilihSa5()
 	{
+		if (terjawab) return;
 		skor.counterup ();
 		iconSalah1.SetActive (true);
 		Salah1.SetActive (true);
@@ -249,6 +273,7 @@ public class kuis_cocok_huruf : MonoBehaviour {
 	}
 	public void PilihSb5()
 	{
+		if (terjawab) return;
 		skor.counterup ();
 		iconSalah2.SetActive (true);
 		Salah2.SetActive (true);
@@ -259,6 +284,7 @@ public class kuis_cocok_huruf : MonoBehaviour {
 
 	public void PilihB6()
 	{	
+		if (terjawab) return;
 		skor.nilai ();
 		iconBenar.SetActive (true);
 		Benar.SetActive (true);
@@ -269,6 +295,7 @@ public class kuis_cocok_huruf : MonoBehaviour {
 
 	public void PilihSa6()
 	{	
+		if (terjawab) return;
 		skor.counterup ();
 		iconSalah1.SetActive (true);
 		Salah1.SetActive (true);
@@ -278,6 +305,7 @@ public class kuis_cocok_huruf : MonoBehaviour {
 	}
 	public void PilihSb6()
 	{	
+		if (terjawab) return;
 		skor.counterup ();
 		iconSalah2.SetActive (true);
 		Salah2.SetActive (true);
@@ -287,6 +315,7 @@ public class kuis_cocok_huruf : MonoBehaviour {
 	}
 	public void PilihB7()
 	{
+		if (terjawab) return;
 		skor.nilai ();
 		iconBenar.SetActive (true);
 		Benar.SetActive (true);
@@ -297,6 +326,7 @@ public class kuis_cocok_huruf : MonoBehaviour {
 
 	public void PilihSa7()
 	{	
+		if (terjawab) return;
 		skor.counterup ();
 		iconSalah1.SetActive (true);
 		Salah1.SetActive (true);
@@ -306,6 +336,7 @@ public class kuis_cocok_huruf : MonoBehaviour {
 	}
 	public void PilihSb7()
 	{
+		if (terjawab) return;
 		skor.counterup ();
 		iconSalah2.SetActive (true);
 		Salah2.SetActive (true);
@@ -316,6 +347,7 @@ public class kuis_cocok_huruf : MonoBehaviour {
 
 	public void PilihB8()
 	{
+		if (terjawab) return;
 		skor.nilai ();
 		iconBenar.SetActive (true);
 		Benar.SetActive (true);
@@ -326,6 +358,7 @@ public class kuis_cocok_huruf : MonoBehaviour {
 
 	public void PilihSa8()
 	{	
+		if (terjawab) return;
 		skor.counterup ();
 		iconSalah1.SetActive (true);
 		Salah1.SetActive (true);
@@ -335,6 +368,7 @@ public class kuis_cocok_huruf : MonoBehaviour {
 	}
 	public void PilihSb8()
 	{	
+		if (terjawab) return;
 		skor.counterup ();
 		iconSalah2.SetActive (true);
 		Salah2.SetActive (true);
@@ -345,6 +379,7 @@ public class kuis_cocok_huruf : MonoBehaviour {
 
 	public void PilihB9()
 	{	
+		if (terjawab) return;
 		skor.nilai ();
 		iconBenar.SetActive (true);
 		Benar.SetActive (true);
@@ -355,6 +390,7 @@ public class kuis_cocok_huruf : MonoBehaviour {
 
 	public void PilihSa9()
 	{	
+		if (terjawab) return;
 		skor.counterup ();
 		iconSalah1.SetActive (true);
 		Salah1.SetActive (true);
@@ -364,6 +400,7 @@ public class kuis_cocok_huruf : MonoBehaviour {
 	}
 	public void PilihSb9()
 	{	
+		if (terjawab) return;
 		skor.counterup ();
 		iconSalah2.SetActive (true);
 		Salah2.SetActive (true);
@@ -374,6 +411,7 @@ public class kuis_cocok_huruf : MonoBehaviour {
 
 	public void PilihB10()
 	{	
+		if (terjawab) return;
 		skor.nilai ();
 		iconBenar.SetActive (true);
 		Benar.SetActive (true);
@@ -384,6 +422,7 @@ public class kuis_cocok_huruf : MonoBehaviour {
 
 	public void PilihSa10()
 	{	
+		if (terjawab) return;
 		skor.counterup ();
 		iconSalah1.SetActive (true);
 		Salah1.SetActive (true);
@@ -393,6 +432,7 @@ public class kuis_cocok_huruf : MonoBehaviour {
 	}
 	public void PilihSb10()
 	{	
+		if (terjawab) return;
 		skor.counterup ();
 		iconSalah2.SetActive (true);
 		Salah2.SetActive (true);
@@ -407,6 +447,7 @@ public class kuis_cocok_huruf : MonoBehaviour {
 	/// </summary>
 	IEnumerator routine_up()
 	{
+		terjawab = true;
 		yield return new WaitForSeconds (1f);
 		random_event ();
 	}

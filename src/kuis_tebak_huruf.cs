@@ -16,6 +16,8 @@ public class kuis_tebak_huruf : MonoBehaviour
 	public GameObject panelsoal1,panelsoal2,panelsoal3,panelsoal4,panelsoal5,panelsoal6,panelsoal7,panelsoal8,panelsoal9,panelsoal10,panelhasil;
     public Text txtScore;
     int total;
+    // Set once the question on screen is answered; later taps count for nothing.
+    bool terjawab;
     int batas=10;
 
     void Start()
@@ -29,8 +31,8 @@ public class kuis_tebak_huruf : MonoBehaviour
 				// accept a string.
 				string temp = skor.arr [i].ToString ();
 				// The integer overload of Random.Range excludes its maximum, so randomindex is 0
-				// to 8. Slot 9 only moves when i reaches 9.
-				int randomindex = Random.Range (0, 9);
+				// to 9.
+				int randomindex = Random.Range (0, 10);
 				skor.arr [i] = skor.arr [randomindex];
 				skor.arr [randomindex] = temp;
 			}
@@ -44,6 +46,14 @@ public class kuis_tebak_huruf : MonoBehaviour
 		if (skor.counter == 10) {
 			hasil ();
 		} else {
+			// The next question opens unanswered, with the last answer's feedback gone.
+			terjawab = false;
+			Benar.SetActive (false);
+			Salah1.SetActive (false);
+			Salah2.SetActive (false);
+			iconBenar.SetActive (false);
+			iconSalah1.SetActive (false);
+			iconSalah2.SetActive (false);
 			string random = skor.arr [skor.counter].ToString ();
 			// A slot whose text is not "1" through "10" opens no panel and leaves the current one
 			// showing.
@@ -93,9 +103,10 @@ public class kuis_tebak_huruf : MonoBehaviour
 
     public void PilihB1()
     {
+		if (terjawab) return;
 		// A correct answer shows Benar and its icon and hides both wrong options, so only the
 		// picked answer is left on screen. Benar, Salah1 and Salah2 are single fields shared by
-		// all ten handlers, so this visibility carries into the next panel.
+		// all ten handlers, so random_event hides them again when the next panel opens.
 		skor.nilai ();
 		iconBenar.SetActive (true);
         Benar.SetActive(true);
@@ -108,6 +119,7 @@ public class kuis_tebak_huruf : MonoBehaviour
 
     public void PilihSa1()
     {
+		if (terjawab) return;
 		// A wrong answer shows itself and its icon and hides the other two, including the correct
 		// one. The player is not shown which option was right.
 		skor.counterup ();
@@ -120,6 +132,7 @@ public class kuis_tebak_huruf : MonoBehaviour
 
     public void PilihSb1()
     {
+		if (terjawab) return;
 		// Same pattern as the first wrong option: only Salah2 and its icon stay visible.
 		skor.counterup ();
         iconSalah2.SetActive(true);
@@ -131,6 +144,7 @@ public class kuis_tebak_huruf : MonoBehaviour
 
 	public void PilihB2()
 	{
+		if (terjawab) return;
 		skor.nilai ();
 		iconBenar.SetActive (true);
 		Benar.SetActive (true);
@@ -141,6 +155,7 @@ public class kuis_tebak_huruf : MonoBehaviour
 
 	public void PilihSa2()
 	{
+		if (terjawab) return;
 		skor.counterup ();
 		iconSalah1.SetActive (true);
 		Salah1.SetActive (true);
@@ -151,6 +166,7 @@ public class kuis_tebak_huruf : MonoBehaviour
 
 	public void PilihSb2()
 	{
+		if (terjawab) return;
 		skor.counterup ();
 		iconSalah2.SetActive (true);
 		Salah2.SetActive (true);
@@ -161,6 +177,7 @@ public class kuis_tebak_huruf : MonoBehaviour
 
 	public void PilihB3()
 	{
+		if (terjawab) return;
 		skor.nilai ();
 		iconBenar.SetActive (true);
 		Benar.SetActive (true);
@@ -171,6 +188,7 @@ public class kuis_tebak_huruf : MonoBehaviour
 
 	public void PilihSa3()
 	{
+		if (terjawab) return;
 		skor.counterup ();
 		iconSalah1.SetActive (true);
 		Salah1.SetActive (true);
@@ -181,6 +199,7 @@ public class kuis_tebak_huruf : MonoBehaviour
 
 	public void PilihSb3()
 	{
+		if (terjawab) return;
 		skor.counterup ();
 		iconSalah2.SetActive (true);
 		Salah2.SetActive (true);
@@ -191,6 +210,7 @@ public class kuis_tebak_huruf : MonoBehaviour
 
 	public void PilihB4()
 	{
+		if (terjawab) return;
 		skor.nilai ();
 		iconBenar.SetActive (true);
 		Benar.SetActive (true);
@@ -201,6 +221,7 @@ public class kuis_tebak_huruf : MonoBehaviour
 
 	public void PilihSa4()
 	{
+		if (terjawab) return;
 		skor.counterup ();
 		iconSalah1.SetActive (true);
 		Salah1.SetActive (true);
@@ -211,6 +232,7 @@ public class kuis_tebak_huruf : MonoBehaviour
 
 	public void PilihSb4()
 	{
+		if (terjawab) return;
 		skor.counterup ();
 		iconSalah2.SetActive (true);
 		Salah2.SetActive (true);
@@ -221,6 +243,7 @@ public class kuis_tebak_huruf : MonoBehaviour
 
 	public void PilihB5()
 	{
+		if (terjawab) return;
 		skor.nilai ();
 		iconBenar.SetActive (true);
 		Benar.SetActive (true);
@@ -231,6 +254,7 @@ public class kuis_tebak_huruf : MonoBehaviour
 
 	public void PilihSa5()
 	{
+		if (terjawab) return;
 		skor.counterup ();
 		iconSalah1.SetActive (true);
 		Salah1.SetActive (true);
@@ -241,6 +265,7 @@ public class kuis_tebak_huruf : MonoBehaviour
 
 	public void PilihSb5()
 	{
+		if (terjawab) return;
 		skor.counterup ();
 		iconSalah2.SetActive (true);
 		Salah2.SetActive (true);
@@ -251,6 +276,7 @@ public class kuis_tebak_huruf : MonoBehaviour
 
 	public void PilihB6()
 	{
+		if (terjawab) return;
 		skor.nilai ();
 		iconBenar.SetActive (true);
 		Benar.SetActive (true);
@@ -261,6 +287,7 @@ public class kuis_tebak_huruf : MonoBehaviour
 
 	public void PilihSa6()
 	{
+		if (terjawab) return;
 		skor.counterup ();
 		iconSalah1.SetActive (true);
 		Salah1.SetActive (true);
@@ -271,6 +298,7 @@ public class kuis_tebak_huruf : MonoBehaviour
 
 	public void PilihSb6()
 	{
+		if (terjawab) return;
 		skor.counterup ();
 		iconSalah2.SetActive (true);
 		Salah2.SetActive (true);
@@ -281,6 +309,7 @@ public class kuis_tebak_huruf : MonoBehaviour
 
 	public void PilihB7()
 	{
+		if (terjawab) return;
 		skor.nilai ();
 		iconBenar.SetActive (true);
 		Benar.SetActive (true);
@@ -291,6 +320,7 @@ public class kuis_tebak_huruf : MonoBehaviour
 
 	public void PilihSa7()
 	{
+		if (terjawab) return;
 		skor.counterup ();
 		iconSalah1.SetActive (true);
 		Salah1.SetActive (true);
@@ -301,6 +331,7 @@ public class kuis_tebak_huruf : MonoBehaviour
 
 	public void PilihSb7()
 	{
+		if (terjawab) return;
 		skor.counterup ();
 		iconSalah2.SetActive (true);
 		Salah2.SetActive (true);
@@ -311,6 +342,7 @@ public class kuis_tebak_huruf : MonoBehaviour
 
 	public void PilihB8()
 	{
+		if (terjawab) return;
 		skor.nilai ();
 		iconBenar.SetActive (true);
 		Benar.SetActive (true);
@@ -321,6 +353,7 @@ public class kuis_tebak_huruf : MonoBehaviour
 
 	public void PilihSa8()
 	{
+		if (terjawab) return;
 		skor.counterup ();
 		iconSalah1.SetActive (true);
 		Salah1.SetActive (true);
@@ -331,6 +364,7 @@ public class kuis_tebak_huruf : MonoBehaviour
 
 	public void PilihSb8()
 	{
+		if (terjawab) return;
 		skor.counterup ();
 		iconSalah2.SetActive (true);
 		Salah2.SetActive (true);
@@ -341,6 +375,7 @@ public class kuis_tebak_huruf : MonoBehaviour
 
 	public void PilihB9()
 	{
+		if (terjawab) return;
 		skor.nilai ();
 		iconBenar.SetActive (true);
 		Benar.SetActive (true);
@@ -351,6 +386,7 @@ public class kuis_tebak_huruf : MonoBehaviour
 
 	public void PilihSa9()
 	{
+		if (terjawab) return;
 		skor.counterup ();
 		iconSalah1.SetActive (true);
 		Salah1.SetActive (true);
@@ -361,6 +397,7 @@ public class kuis_tebak_huruf : MonoBehaviour
 
 	public void PilihSb9()
 	{
+		if (terjawab) return;
 		skor.counterup ();
 		iconSalah2.SetActive (true);
 		Salah2.SetActive (true);
@@ -371,6 +408,7 @@ public class kuis_tebak_huruf : MonoBehaviour
 
 	public void PilihB10()
 	{
+		if (terjawab) return;
 		skor.nilai ();
 		iconBenar.SetActive (true);
 		Benar.SetActive (true);
@@ -381,6 +419,7 @@ public class kuis_tebak_huruf : MonoBehaviour
 
 	public void PilihSa10()
 	{
+		if (terjawab) return;
 		skor.counterup ();
 		iconSalah1.SetActive (true);
 		Salah1.SetActive (true);
@@ -391,6 +430,7 @@ public class kuis_tebak_huruf : MonoBehaviour
 
 	public void PilihSb10()
 	{
+		if (terjawab) return;
 		skor.counterup ();
 		iconSalah2.SetActive (true);
 		Salah2.SetActive (true);
@@ -402,6 +442,7 @@ public class kuis_tebak_huruf : MonoBehaviour
 	IEnumerator routine_up(){
 		// WaitForSeconds runs on scaled time, so with Time.timeScale at 0 the next question never
 		// appears. The coroutine also stops if this object is deactivated before the second is up.
+		terjawab = true;
 		yield return new WaitForSeconds (1f);
 		random_event ();
 	}

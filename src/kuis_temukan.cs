@@ -11,6 +11,8 @@ public class kuis_temukan : MonoBehaviour
 	public GameObject panelsoal1,panelsoal2,panelsoal3,panelsoal4,panelsoal5,panelsoal6,panelsoal7,panelsoal8,panelsoal9,panelsoal10,panelhasil;
 	public Text txtScore;
     int total;
+    // Set once the question on screen is answered; later taps count for nothing.
+    bool terjawab;
     int batas=10;
 
     void Start()
@@ -24,8 +26,8 @@ public class kuis_temukan : MonoBehaviour
 				// accept a string.
 				string temp = skor.arr [i].ToString ();
 				// The integer overload of Random.Range excludes its maximum, so randomindex is 0
-				// to 8. Slot 9 only moves when i reaches 9.
-				int randomindex = Random.Range (0, 9);
+				// to 9.
+				int randomindex = Random.Range (0, 10);
 				skor.arr [i] = skor.arr [randomindex];
 				skor.arr [randomindex] = temp;
 			}
@@ -39,6 +41,16 @@ public class kuis_temukan : MonoBehaviour
 		if (skor.counter == 10) {
 			hasil ();
 		} else {
+			// The next question opens unanswered, with the last answer's feedback gone.
+			terjawab = false;
+			Benar.SetActive (true);
+			Salah1.SetActive (false);
+			Salah2.SetActive (false);
+			iconbenar.SetActive (false);
+			iconSalah1.SetActive (false);
+			iconSalah2.SetActive (false);
+			huruf.SetActive (false);
+			tanya.SetActive (true);
 			string random = skor.arr [skor.counter].ToString ();
 			// A slot whose text is not "1" through "10" opens no panel and leaves the current one
 			// showing.
@@ -88,8 +100,9 @@ public class kuis_temukan : MonoBehaviour
 
     public void PilihB1()
     {
+		if (terjawab) return;
 		// A correct answer hides Benar, reveals huruf and hides tanya. These objects are single
-		// fields shared by all ten handlers, so what is set here stays set when the next panel
+		// fields shared by all ten handlers, so random_event sets them back when the next panel
 		// opens.
 		skor.nilai ();
 		Benar.SetActive (false);
@@ -103,6 +116,7 @@ public class kuis_temukan : MonoBehaviour
 
     public void PilihSa1()
     {
+		if (terjawab) return;
 		// A wrong answer only reveals the picked option and its icon. The other options stay as
 		// they were.
 		skor.counterup ();
@@ -113,6 +127,7 @@ public class kuis_temukan : MonoBehaviour
 
     public void PilihSb1()
     {
+		if (terjawab) return;
 		skor.counterup ();
         iconSalah2.SetActive(true);
         Salah2.SetActive(true);
@@ -121,6 +136,7 @@ public class kuis_temukan : MonoBehaviour
 
 	public void PilihB2()
 	{
+		if (terjawab) return;
 		skor.nilai ();
 		Benar.SetActive (false);
 		iconbenar.SetActive (true);
@@ -131,6 +147,7 @@ public class kuis_temukan : MonoBehaviour
 
 	public void PilihSa2()
 	{
+		if (terjawab) return;
 		skor.counterup ();
 		iconSalah1.SetActive (true);
 		Salah1.SetActive (true);
@@ -139,6 +156,7 @@ public class kuis_temukan : MonoBehaviour
 
 	public void PilihSb2()
 	{
+		if (terjawab) return;
 		skor.counterup ();
 		iconSalah2.SetActive (true);
 		Salah2.SetActive (true);
@@ -147,6 +165,7 @@ public class kuis_temukan : MonoBehaviour
 
 	public void PilihB3()
 	{
+		if (terjawab) return;
 		skor.nilai ();
 		Benar.SetActive (false);
 		iconbenar.SetActive (true);
@@ -157,6 +176,7 @@ public class kuis_temukan : MonoBehaviour
 
 	public void PilihSa3()
 	{
+		if (terjawab) return;
 		skor.counterup ();
 		iconSalah1.SetActive (true);
 		Salah1.SetActive (true);
@@ -165,6 +185,7 @@ public class kuis_temukan : MonoBehaviour
 
 	public void PilihSb3()
 	{
+		if (terjawab) return;
 		skor.counterup ();
 		iconSalah2.SetActive (true);
 		Salah2.SetActive (true);
@@ -173,6 +194,7 @@ public class kuis_temukan : MonoBehaviour
 
 	public void PilihB4()
 	{
+		if (terjawab) return;
 		skor.nilai ();
 		Benar.SetActive (false);
 		iconbenar.SetActive (true);
@@ -183,6 +205,7 @@ public class kuis_temukan : MonoBehaviour
 
 	public void PilihSa4()
 	{
+		if (terjawab) return;
 		skor.counterup ();
 		iconSalah1.SetActive (true);
 		Salah1.SetActive (true);
@@ -191,6 +214,7 @@ public class kuis_temukan : MonoBehaviour
 
 	public void PilihSb4()
 	{
+		if (terjawab) return;
 		skor.counterup ();
 		iconSalah2.SetActive (true);
 		Salah2.SetActive (true);
@@ -199,6 +223,7 @@ public class kuis_temukan : MonoBehaviour
 
 	public void PilihB5()
 	{
+		if (terjawab) return;
 		skor.nilai ();
 		Benar.SetActive (false);
 		iconbenar.SetActive (true);
@@ -209,6 +234,7 @@ public class kuis_temukan : MonoBehaviour
 
 	public void PilihSa5()
 	{
+		if (terjawab) return;
 		skor.counterup ();
 		iconSalah1.SetActive (true);
 		Salah1.SetActive (true);
@@ -217,6 +243,7 @@ public class kuis_temukan : MonoBehaviour
 
 	public void PilihSb5()
 	{
+		if (terjawab) return;
 		skor.counterup ();
 		iconSalah2.SetActive (true);
 		Salah2.SetActive (true);
@@ -225,6 +252,7 @@ public class kuis_temukan : MonoBehaviour
 
 	public void PilihB6()
 	{
+		if (terjawab) return;
 		skor.nilai ();
 		Benar.SetActive (false);
 		iconbenar.SetActive (true);
@@ -235,6 +263,7 @@ public class kuis_temukan : MonoBehaviour
 
 	public void PilihSa6()
 	{
+		if (terjawab) return;
 		skor.counterup ();
 		iconSalah1.SetActive (true);
 		Salah1.SetActive (true);
@@ -243,6 +272,7 @@ public class kuis_temukan : MonoBehaviour
 
 	public void PilihSb6()
 	{
+		if (terjawab) return;
 		skor.counterup ();
 		iconSalah2.SetActive (true);
 		Salah2.SetActive (true);
@@ -251,6 +281,7 @@ public class kuis_temukan : MonoBehaviour
 
 	public void PilihB7()
 	{
+		if (terjawab) return;
 		skor.nilai ();
 		Benar.SetActive (false);
 		iconbenar.SetActive (true);
@@ -261,6 +292,7 @@ public class kuis_temukan : MonoBehaviour
 
 	public void PilihSa7()
 	{
+		if (terjawab) return;
 		skor.counterup ();
 		iconSalah1.SetActive (true);
 		Salah1.SetActive (true);
@@ -269,6 +301,7 @@ public class kuis_temukan : MonoBehaviour
 
 	public void PilihSb7()
 	{
+		if (terjawab) return;
 		skor.counterup ();
 		iconSalah2.SetActive (true);
 		Salah2.SetActive (true);
@@ -277,6 +310,7 @@ public class kuis_temukan : MonoBehaviour
 
 	public void PilihB8()
 	{
+		if (terjawab) return;
 		skor.nilai ();
 		Benar.SetActive (false);
 		iconbenar.SetActive (true);
@@ -287,6 +321,7 @@ public class kuis_temukan : MonoBehaviour
 
 	public void PilihSa8()
 	{
+		if (terjawab) return;
 		skor.counterup ();
 		iconSalah1.SetActive (true);
 		Salah1.SetActive (true);
@@ -295,6 +330,7 @@ public class kuis_temukan : MonoBehaviour
 
 	public void PilihSb8()
 	{
+		if (terjawab) return;
 		skor.counterup ();
 		iconSalah2.SetActive (true);
 		Salah2.SetActive (true);
@@ -303,6 +339,7 @@ public class kuis_temukan : MonoBehaviour
 
 	public void PilihB9()
 	{
+		if (terjawab) return;
 		skor.nilai ();
 		Benar.SetActive (false);
 		iconbenar.SetActive (true);
@@ -313,6 +350,7 @@ public class kuis_temukan : MonoBehaviour
 
 	public void PilihSa9()
 	{
+		if (terjawab) return;
 		skor.counterup ();
 		iconSalah1.SetActive (true);
 		Salah1.SetActive (true);
@@ -321,6 +359,7 @@ public class kuis_temukan : MonoBehaviour
 
 	public void PilihSb9()
 	{
+		if (terjawab) return;
 		skor.counterup ();
 		iconSalah2.SetActive (true);
 		Salah2.SetActive (true);
@@ -329,6 +368,7 @@ public class kuis_temukan : MonoBehaviour
 
 	public void PilihB10()
 	{
+		if (terjawab) return;
 		skor.nilai ();
 		Benar.SetActive (false);
 		iconbenar.SetActive (true);
@@ -339,6 +379,7 @@ public class kuis_temukan : MonoBehaviour
 
 	public void PilihSa10()
 	{
+		if (terjawab) return;
 		skor.counterup ();
 		iconSalah1.SetActive (true);
 		Salah1.SetActive (true);
@@ -347,6 +388,7 @@ public class kuis_temukan : MonoBehaviour
 
 	public void PilihSb10()
 	{
+		if (terjawab) return;
 		skor.counterup ();
 		iconSalah2.SetActive (true);
 		Salah2.SetActive (true);
@@ -356,6 +398,7 @@ public class kuis_temukan : MonoBehaviour
 	IEnumerator routine_up(){
 		// WaitForSeconds runs on scaled time, so with Time.timeScale at 0 the next question never
 		// appears. The coroutine also stops if this object is deactivated before the second is up.
+		terjawab = true;
 		yield return new WaitForSeconds (1f);
 		random_event ();
 	}

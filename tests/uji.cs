@@ -78,8 +78,13 @@ public class uji {
 			Assert.Equal (i * 10, skor.angka);
 			Assert.Equal (new[] { "panelsoal" + skor.arr [i] }, yang_tampil (soal));
 			Assert.False (tampil ("panelhasil"));
+			// Each question opens without the last answer's feedback.
+			Assert.False (tampil (tanda_benar));
 			tekan (kuis, "PilihB" + skor.arr [i]);
 			Assert.True (tampil (tanda_benar));
+			// A second tap while the feedback shows counts for nothing.
+			tekan (kuis, "PilihB" + skor.arr [i]);
+			Assert.Equal (i + 1, skor.counter);
 			// The quiz's own label and the saved score follow skor.
 			Assert.Equal ((i * 10 + 10).ToString (), GameObject.Find ("txtScore").GetComponent<Text> ().text);
 			Assert.Equal (i * 10 + 10, PlayerPrefs.GetInt ("scoregame"));
@@ -107,7 +112,7 @@ public class uji {
 		Application.RunFrame (1);
 		Assert.Equal (new[] { "panelsoal" + skor.arr [1] }, yang_tampil (soal));
 		tekan (kuis, "PilihSb" + skor.arr [1]);
-		Assert.True (tampil ("Salah2") && tampil ("iconSalah2"));
+		Assert.Equal (new[] { "Salah2", "iconSalah2" }, yang_tampil ("Salah1", "iconSalah1", "Salah2", "iconSalah2"));
 		Assert.Equal (0, skor.angka);
 		Assert.Equal (2, skor.counter);
 	}
