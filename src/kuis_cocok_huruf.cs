@@ -68,36 +68,36 @@ public class kuis_cocok_huruf : MonoBehaviour {
 			iconBenar.SetActive (false);
 			iconSalah1.SetActive (false);
 			iconSalah2.SetActive (false);
-			string tempE = skor.arr [skor.counter].ToString ();
+			string random = skor.arr [skor.counter].ToString ();
 			// A value outside "1" to "10" matches nothing, and the panel on screen stays up.
-			if (tempE == "1") {
+			if (random == "1") {
 				soal1 ();
 			}
-			if (tempE == "2") {
+			if (random == "2") {
 				soal2 ();
 			}
-			if (tempE == "3") {
+			if (random == "3") {
 				soal3 ();
 			}
-			if (tempE == "4") {
+			if (random == "4") {
 				soal4 ();
 			}
-			if (tempE == "5") {
+			if (random == "5") {
 				soal5 ();
 			}
-			if (tempE == "6") {
+			if (random == "6") {
 				soal6 ();
 			}
-			if (tempE == "7") {
+			if (random == "7") {
 				soal7 ();
 			}
-			if (tempE == "8") {
+			if (random == "8") {
 				soal8 ();
 			}
-			if (tempE == "9") {
+			if (random == "9") {
 				soal9 ();
 			}
-			if (tempE == "10") {
+			if (random == "10") {
 				soal10 ();
 			}
 		}
