@@ -57,7 +57,7 @@ public class kuis_cocok_huruf : MonoBehaviour {
 	{
 		// At a counter of 10, all ten questions are answered and the result panel is shown. Higher
 		// values would fall to the else branch and index past ten entries.
-		if (skor.counter == 10) {
+		if (skor.counter == batas) {
 			hasil ();
 		} else {
 			// The next question opens unanswered, with the last answer's feedback gone.

@@ -38,7 +38,7 @@ public class kuis_rangkai : MonoBehaviour
 	void random_event(){
 		// Only exactly 10 shows the result. Values 0 to 9 pick the slot of skor.arr whose question
 		// opens next.
-		if (skor.counter == 10) {
+		if (skor.counter == batas) {
 			hasil ();
 		} else {
 			// The next question opens unanswered, with the last answer's feedback gone.
