@@ -13,7 +13,7 @@ public class skor : MonoBehaviour
     private int total;
     public static int angka, counter;
     public static ArrayList arr = new ArrayList() { "1", "2", "3", "4", "5", "6", "7", "8", "9", "10" };
-    public static System.Boolean FirstRun = true;
+    public static bool FirstRun = true;
 
     // Start is called before the first frame update
     void Start()
